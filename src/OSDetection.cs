@@ -50,7 +50,7 @@ namespace OsDetection
     Enterprise                = 0x000002,
     BackOffice                = 0x000004,
     Communications            = 0x000008,
-    Terminal                =     0x000010,
+    Terminal                  = 0x000010,
     SmallBusinessRestricted   = 0x000020,
     EmbeddedNT                = 0x000040,
     Datacenter                = 0x000080,
